@@ -113,9 +113,9 @@ namespace Autoupdate
             {
                 string path = fb.SelectedPath;
                 string appPath = AppDomain.CurrentDomain.BaseDirectory;
-                // BaseDirectory ends in a backslash, so pos marks that final separator and newPath
-                // is the game folder without it.
-                int pos = appPath.LastIndexOf("\\");
+                // BaseDirectory ends in a directory separator, so pos marks that final separator
+                // and newPath is the game folder without it.
+                int pos = appPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 string newPath = appPath.Substring(0, pos);
 
                 this.txtScreenshot.Text = path;
