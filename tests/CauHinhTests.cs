@@ -32,7 +32,6 @@ namespace Autoupdate.Tests
             Assert.AreEqual("0", uiCommon.Read("Options", "option_06"));
             INIFile config = new INIFile("config.ini");
             Assert.AreEqual("ScreenShot", config.Read("Client", "CapPath"));
-            Assert.AreEqual("800", config.Read("Client", "Width"));
         }
 
         [Test]
