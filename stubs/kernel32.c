@@ -2,7 +2,8 @@
  * Stand-in for the two profile calls of Windows' kernel32 that INIFile imports, for Mono on
  * Linux. Built into libkernel32.so beside Autoupdate.exe; GLib's key files read and write the
  * INI files. A backslash in a path is a separator, as on Windows, and a relative path starts
- * from the current folder.
+ * from the current folder. A bare file name is looked up in the Windows folder, as on Windows:
+ * here the folder that WINDIR names, else the temporary folder.
  */
 #include <string.h>
 #include <glib.h>
@@ -11,6 +12,12 @@ static GKeyFile *load(const char *filePath, gchar **path, gboolean *parsed)
 {
     GKeyFile *file = g_key_file_new();
     *path = g_strdelimit(g_strdup(filePath), "\\", '/');
+    if (strchr(*path, '/') == NULL) {
+        const char *windir = g_getenv("WINDIR");
+        gchar *name = *path;
+        *path = g_build_filename(windir != NULL ? windir : g_get_tmp_dir(), name, NULL);
+        g_free(name);
+    }
     *parsed = g_key_file_load_from_file(file, *path, G_KEY_FILE_KEEP_COMMENTS | G_KEY_FILE_KEEP_TRANSLATIONS, NULL);
     return file;
 }

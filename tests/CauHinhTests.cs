@@ -30,14 +30,14 @@ namespace Autoupdate.Tests
             Assert.AreEqual("30", uiCommon.Read("Options", "option_04"));
             Assert.AreEqual("0", uiCommon.Read("Options", "option_05"));
             Assert.AreEqual("0", uiCommon.Read("Options", "option_06"));
-            INIFile config = new INIFile("config.ini");
+            INIFile config = new INIFile(".\\config.ini");
             Assert.AreEqual("ScreenShot", config.Read("Client", "CapPath"));
         }
 
         [Test]
         public void WriteKeepsTheCaseOfCapPathAloneAndLowerCasesOtherValues()
         {
-            INIFile config = new INIFile("config.ini");
+            INIFile config = new INIFile(".\\config.ini");
             config.Write("Client", "CapPath", "Shots\\MyPics");
             config.Write("Client", "Name", "MyPics");
             Assert.AreEqual("Shots\\MyPics", config.Read("Client", "CapPath"));

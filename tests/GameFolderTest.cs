@@ -9,7 +9,8 @@ using NUnit.Framework;
 namespace Autoupdate.Tests
 {
     /// <summary>
-    /// Runs each test in a new game folder, with an empty UserData/, set as the current folder.
+    /// Runs each test in a new game folder, with an empty UserData/, set as the current folder, and
+    /// an empty Windows/ where the profile stand-in looks up bare file names.
     /// UpdateUrl points at its server/ folder, which a test fills when it needs one.
     /// </summary>
     public abstract class GameFolderTest
@@ -22,6 +23,8 @@ namespace Autoupdate.Tests
         {
             this.gameFolder = Path.Combine(Path.GetTempPath(), "autoupdate-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(this.gameFolder, "UserData"));
+            Directory.CreateDirectory(Path.Combine(this.gameFolder, "Windows"));
+            Environment.SetEnvironmentVariable("WINDIR", Path.Combine(this.gameFolder, "Windows"));
             this.previousFolder = Environment.CurrentDirectory;
             Environment.CurrentDirectory = this.gameFolder;
             Properties.Settings.Default.UpdateUrl = new Uri(Path.Combine(this.gameFolder, "server") + "/").AbsoluteUri;

@@ -7,7 +7,7 @@ namespace Autoupdate
     public partial class frmCauHinh : Form
     {
         INIFile newini = new INIFile(Properties.Settings.Default.UiCommon);
-        INIFile newcfg = new INIFile("config.ini");
+        INIFile newcfg = new INIFile(".\\config.ini");
 
         public frmCauHinh()
         {
@@ -119,7 +119,7 @@ namespace Autoupdate
                 string newPath = appPath.Substring(0, pos);
 
                 this.txtScreenshot.Text = path;
-                if (path.Contains(newPath))
+                if (path == newPath || path.StartsWith(newPath + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal))
                 {
                     // A folder under the game folder is stored relative. With base C:\Game\ (pos
                     // 7), C:\Game\Shots becomes \Shots, and choosing C:\Game itself gives an empty
@@ -128,6 +128,7 @@ namespace Autoupdate
                     if (this.txtScreenshot.Text == "") this.txtScreenshot.Text = "ScreenShot";
                 }
             }
+            fb.Dispose();
         }
 
         private void sclMusic_Scroll_1(object sender, ScrollEventArgs e)
