@@ -140,7 +140,7 @@ namespace Autoupdate
             this.sclMusic.Size = new System.Drawing.Size(189, 17);
             this.sclMusic.TabIndex = 2;
             this.sclMusic.TabStop = true;
-            this.sclMusic.Scroll += new System.Windows.Forms.ScrollEventHandler(this.sclMusic_Scroll_1);
+            this.sclMusic.Scroll += new System.Windows.Forms.ScrollEventHandler(this.sclMusic_Scroll);
             // 
             // muteMusic
             // 

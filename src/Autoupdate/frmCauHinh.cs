@@ -131,7 +131,7 @@ namespace Autoupdate
             fb.Dispose();
         }
 
-        private void sclMusic_Scroll_1(object sender, ScrollEventArgs e)
+        private void sclMusic_Scroll(object sender, ScrollEventArgs e)
         {
             // A bar disabled at 0 moves again only after mute is unchecked.
             if (e.NewValue <= 0) //0 la cuon xuong (value = 0)
