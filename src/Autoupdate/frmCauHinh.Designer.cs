@@ -44,7 +44,7 @@ namespace Autoupdate
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.largeWnd = new System.Windows.Forms.RadioButton();
             this.smallWnd = new System.Windows.Forms.RadioButton();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.groupBox5.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -226,15 +226,15 @@ namespace Autoupdate
             this.smallWnd.UseVisualStyleBackColor = true;
             this.smallWnd.CheckedChanged += new System.EventHandler(this.smallWnd_CheckedChanged);
             // 
-            // button1
+            // btnClose
             // 
-            this.button1.Location = new System.Drawing.Point(347, 345);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 16;
-            this.button1.Text = "✔Đóng";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnClose.Location = new System.Drawing.Point(347, 345);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 23);
+            this.btnClose.TabIndex = 16;
+            this.btnClose.Text = "✔Đóng";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // frmCauHinh
             // 
@@ -244,7 +244,7 @@ namespace Autoupdate
             this.BackgroundImage = global::Autoupdate.Properties.Resources.configbg2;
             this.ClientSize = new System.Drawing.Size(446, 386);
             this.ControlBox = false;
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox2);
@@ -293,6 +293,6 @@ namespace Autoupdate
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.RadioButton largeWnd;
         private System.Windows.Forms.RadioButton smallWnd;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnClose;
     }
 }

@@ -166,7 +166,7 @@ namespace Autoupdate
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
