@@ -41,7 +41,7 @@ class INIFile
     public string Read(string section, string key) {
         var retVal = new StringBuilder(255);
         // A missing key yields an empty string; values over 254 characters come back cut short.
-        var res = GetPrivateProfileString(section, key, "", retVal, 255, _filePath);
+        GetPrivateProfileString(section, key, "", retVal, 255, _filePath);
         return retVal.ToString();
     }
 }
